@@ -202,5 +202,23 @@ namespace WorldTiledLabels.Tests
 			Assert.Throws<FormatException>(() => new SchemaDecimal("1e3"));
 		}
 		#endregion
+
+		#region Example
+		[Fact]
+		public void ExampleListsAddsASetAndSaves()
+		{
+			string output = Path.Combine(folder, "out.xml");
+			Assert.Equal(0, LabelsExample.Program.Main(new[] { Write(Sample), output }));
+			TiledPlacenameSetsType loaded = Load(output);
+			Assert.Equal(3, loaded.TiledPlacenameSetCount);
+			TiledPlacenameSet added = loaded.GetTiledPlacenameSetAt(2);
+			Assert.Equal("Capitals", added.DisplayStyleID.Value);
+			Assert.Equal("Near", added.DisplayRangeID.Value);
+			Assert.Equal(added.ID.Value, added.TiledPlacenameDirectory.Value);
+
+			Assert.Equal(1, LabelsExample.Program.Main(new[] { Write(Sample.Replace("<ColorRed>255", "<ColorRed>300")) }));
+			Assert.Equal(2, LabelsExample.Program.Main(new string[0]));
+		}
+		#endregion
 	}
 }
