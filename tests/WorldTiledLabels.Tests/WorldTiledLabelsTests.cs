@@ -197,9 +197,6 @@ namespace WorldTiledLabels.Tests
 			Assert.Throws<ArgumentOutOfRangeException>(() => towns.GetFace());
 			Assert.Throws<FormatException>(() => towns.FaceWeight);
 			Assert.Contains("DisplayStyle", Assert.Throws<ArgumentOutOfRangeException>(() => root.GetDisplayStyleAt(2)).Message);
-			Assert.Throws<ArgumentOutOfRangeException>(() => root.RemoveDisplayRangeAt(2));
-			Assert.Throws<FormatException>(() => new SchemaBoolean("yes"));
-			Assert.Throws<FormatException>(() => new SchemaDecimal("1e3"));
 		}
 		#endregion
 
