@@ -12,8 +12,8 @@ public class ColorBlueType : Altova.Types.SchemaLong
 
 	public void Validate()
 	{
-		if( this.CompareTo( (Altova.Types.SchemaLong) GetMinInclusive() ) < 0 ) throw new System.Exception( "Out of range" );
-		if( this.CompareTo( (Altova.Types.SchemaLong) GetMaxInclusive() ) > 0 ) throw new System.Exception( "Out of range" );
+		if( this.CompareTo( GetMinInclusive() ) < 0 ) throw new System.Exception( "Out of range" );
+		if( this.CompareTo( GetMaxInclusive() ) > 0 ) throw new System.Exception( "Out of range" );
 	}
 
 	public Altova.Types.SchemaLong GetMinInclusive()
@@ -41,8 +41,8 @@ public class ColorGreenType : Altova.Types.SchemaLong
 
 	public void Validate()
 	{
-		if( this.CompareTo( (Altova.Types.SchemaLong) GetMinInclusive() ) < 0 ) throw new System.Exception( "Out of range" );
-		if( this.CompareTo( (Altova.Types.SchemaLong) GetMaxInclusive() ) > 0 ) throw new System.Exception( "Out of range" );
+		if( this.CompareTo( GetMinInclusive() ) < 0 ) throw new System.Exception( "Out of range" );
+		if( this.CompareTo( GetMaxInclusive() ) > 0 ) throw new System.Exception( "Out of range" );
 	}
 
 	public Altova.Types.SchemaLong GetMinInclusive()
@@ -70,8 +70,8 @@ public class ColorRedType : Altova.Types.SchemaLong
 
 	public void Validate()
 	{
-		if( this.CompareTo( (Altova.Types.SchemaLong) GetMinInclusive() ) < 0 ) throw new System.Exception( "Out of range" );
-		if( this.CompareTo( (Altova.Types.SchemaLong) GetMaxInclusive() ) > 0 ) throw new System.Exception( "Out of range" );
+		if( this.CompareTo( GetMinInclusive() ) < 0 ) throw new System.Exception( "Out of range" );
+		if( this.CompareTo( GetMaxInclusive() ) > 0 ) throw new System.Exception( "Out of range" );
 	}
 
 	public Altova.Types.SchemaLong GetMinInclusive()
